@@ -5,6 +5,7 @@ using GalleRix.models;
 using GalleRix.utils;
 using static ZENVIRENShared.utils.FileUtils;
 using License = ZENVIRENShared.models.License;
+using Settings = GalleRix.models.Settings;
 
 namespace GalleRix.classes
 {
@@ -31,6 +32,6 @@ namespace GalleRix.classes
 
         public static Main MainForm { get; set; }
 
-        public static License license { get; set; }
+        public static License License { get; set; }
     }
 }

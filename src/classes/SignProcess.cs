@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using GalleRix.models;
 using GalleRix.utils;
 using ZENVIRENShared.utils;
@@ -49,6 +50,31 @@ namespace GalleRix.classes
             catch (Exception e)
             {
                 LoggingUtils.Log(LoggingUtils.LOG_LEVEL.ERROR, e);
+            }
+        }
+
+        /// <summary>
+        /// Signs every active profile in turn, as the Sign tile and the silent run do. Each
+        /// profile's cards are read into Globals.Cards first, where UpdateCurrentCard finds them,
+        /// and subscribe gets its SignProcess before it signs. A profile's run has ended
+        /// (EndProcess) before the next starts, and this returns when the last has ended, so a
+        /// caller with a window runs it off the UI thread.
+        /// </summary>
+        public static void SignActiveProfiles(Action<SignProcess> subscribe)
+        {
+            Globals.ActiveProfiles = SettingsUtil.GetActiveProfiles();
+            foreach (string file in Globals.ActiveProfiles.Values)
+            {
+                Settings settings = SettingsUtil.GetSettings(SettingsUtil.GetConfiguration(file));
+                Globals.Cards = ZENVIRENPrinterUtils.GetSmartCards(settings.SignSettings.SignAppPath);
+                Globals.signProcess = new SignProcess(settings);
+                using (ManualResetEvent ended = new ManualResetEvent(false))
+                {
+                    subscribe(Globals.signProcess);
+                    Globals.signProcess.EndProcess += (sender, e) => ended.Set();
+                    Globals.signProcess.Sign();
+                    ended.WaitOne();
+                }
             }
         }
 

@@ -2,7 +2,7 @@ namespace GalleRix.forms
 {
 	using GalleRix.utils;
 	using ZENVIRENShared.utils;
-	using ZENVIRENSignProcess.classes;
+	using GalleRix.classes;
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;
@@ -89,7 +89,7 @@ namespace GalleRix.forms
 		{
 			try
 			{
-				new About().ShowDialog();
+				new Register().ShowDialog();
 			}
 			catch (Exception e2)
 			{

@@ -1,10 +1,7 @@
 using GalleRix.classes;
-using PIDShared.models;
-using PIDShared.resources;
-using PIDShared.utils;
-using PIDSignProcess.classes;
+using ZENVIRENShared.models;
+using ZENVIRENShared.utils;
 using System;
-using System.Enums;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -32,7 +29,7 @@ namespace GalleRix.forms
 
             // The main form stays hidden while this dialog is open, and Register_FormClosed shows
             // it again.
-            Globals1.MainForm.Hide();
+            Globals.MainForm.Hide();
         }
 
         private void FillForm(License license)
@@ -72,7 +69,7 @@ namespace GalleRix.forms
 
         private void Register_FormClosed(object sender, FormClosedEventArgs e)
         {
-            Globals1.MainForm.Show();
+            Globals.MainForm.Show();
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -88,7 +85,7 @@ namespace GalleRix.forms
 
                 // Only an OK status gets past this point. Any other status shows its message and
                 // leaves Globals.License and the file untouched.
-                if (license.Status.StatusOfLicense != LicenseStatusEnum.OK)
+                if (license.Status.StatusOfLicense != License.LicenseStatus.STATUS.VALID)
                 {
                     FormUtils.ShowExclamationBox(license.Status.Message);
 
@@ -143,7 +140,7 @@ namespace GalleRix.forms
                 license.Status = LicenseUtils.Validate(license);
 
                 //show message
-                if(license.Status.StatusOfLicense != LicenseStatusEnum.OK)
+                if(license.Status.StatusOfLicense != License.LicenseStatus.STATUS.VALID)
                 {
                     FormUtils.ShowExclamationBox(license.Status.Message);
 

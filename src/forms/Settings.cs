@@ -1,9 +1,7 @@
-using ZENVIRENShared.controls;
-using ZENVIRENShared.models;
 using ZENVIRENShared.utils;
-using ZENVIRENSignProcess.classes;
-using ZENVIRENSignProcess.models;
-using ZENVIRENSignProcess.utils;
+using GalleRix.classes;
+using GalleRix.models;
+using GalleRix.utils;
 using System;
 using System.ComponentModel;
 using System.Configuration;
@@ -58,7 +56,7 @@ namespace GalleRix.forms
             }
         }
 
-        private void FillForm(ZENVIRENSignProcess.models.Settings settings, ZENVIRENSignProcess.models.Settings.Schedguler schedguler)
+        private void FillForm(GalleRix.models.Settings settings, GalleRix.models.Settings.Schedguler schedguler)
         {
             try
             {
@@ -148,17 +146,17 @@ namespace GalleRix.forms
 
                 switch (schedguler.IntervalType)
                 {
-                    case ZENVIRENSignProcess.models.Settings.Schedguler.INTERVAL_TYPE.NOT_SET:
+                    case GalleRix.models.Settings.Schedguler.INTERVAL_TYPE.None:
                         {
                             rbNoScedgule.Checked = true;
                             break;
                         }
-                    case ZENVIRENSignProcess.models.Settings.Schedguler.INTERVAL_TYPE.ONCE_A_DAT:
+                    case GalleRix.models.Settings.Schedguler.INTERVAL_TYPE.OnceADay:
                         {
                             rbDailyTask.Checked = true;
                             break;
                         }
-                    case ZENVIRENSignProcess.models.Settings.Schedguler.INTERVAL_TYPE.EVERY_MINUTE:
+                    case GalleRix.models.Settings.Schedguler.INTERVAL_TYPE.EveryMinutes:
                         {
                             rbEveryMinute.Checked = true;
                             break;
@@ -195,7 +193,7 @@ namespace GalleRix.forms
         /// Copies the controls into the given objects in place. An exception is shown here and not
         /// rethrown, so callers go on with only the fields copied before the failing line.
         /// </summary>
-        private void FillSettings(ZENVIRENSignProcess.models.Settings settings, ZENVIRENSignProcess.models.Settings.Schedguler schedguler)
+        private void FillSettings(GalleRix.models.Settings settings, GalleRix.models.Settings.Schedguler schedguler)
         {
             try
             {
@@ -234,11 +232,11 @@ namespace GalleRix.forms
                 settings.EmailSettings.MailSendCopy = chkSendCC.Checked;
                 settings.EmailSettings.MailSendCopyTo = txtCC.Text;
 
-                if (rbNoScedgule.Checked == true) schedguler.IntervalType = ZENVIRENSignProcess.models.Settings.Schedguler.INTERVAL_TYPE.NOT_SET;
+                if (rbNoScedgule.Checked == true) schedguler.IntervalType = GalleRix.models.Settings.Schedguler.INTERVAL_TYPE.None;
                 else
-                    if (rbDailyTask.Checked == true) schedguler.IntervalType = ZENVIRENSignProcess.models.Settings.Schedguler.INTERVAL_TYPE.ONCE_A_DAT;
+                    if (rbDailyTask.Checked == true) schedguler.IntervalType = GalleRix.models.Settings.Schedguler.INTERVAL_TYPE.OnceADay;
                 else
-                    if (rbEveryMinute.Checked == true) schedguler.IntervalType = ZENVIRENSignProcess.models.Settings.Schedguler.INTERVAL_TYPE.EVERY_MINUTE;
+                    if (rbEveryMinute.Checked == true) schedguler.IntervalType = GalleRix.models.Settings.Schedguler.INTERVAL_TYPE.EveryMinutes;
 
                 // txtMinutes is a NumericUpDown; its Text is its current value as a string.
                 if (!string.IsNullOrEmpty(txtMinutes.Text)) schedguler.EveryMinutes = int.Parse(txtMinutes.Text);
@@ -797,7 +795,7 @@ namespace GalleRix.forms
             try
             {
                 // Built from the boxes on screen, so the test uses unsaved values.
-                ZENVIRENSignProcess.models.Settings.SMTP stmp = new ZENVIRENSignProcess.models.Settings.SMTP
+                GalleRix.models.Settings.SMTP stmp = new GalleRix.models.Settings.SMTP
                 {
                     FromName = txtFromName.Text,
                     From = txtUserName.Text,
@@ -818,7 +816,7 @@ namespace GalleRix.forms
 
                 SendMailStatus statusSend = SMTPUtils.Send(email, stmp);
 
-                if (!statusSend.Success)
+                if (!statusSend.success)
                     FormUtils.ShowExclamationBox("פעולת שליחת מייל לא הצליחה");
                 else
                 {

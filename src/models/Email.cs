@@ -15,6 +15,10 @@ namespace GalleRix.models
         /// </summary>
         public List<string> ToList { get; set; } = new List<string>();
         /// <summary>
+        /// The paths of the files to attach; never null by default, as ToList.
+        /// </summary>
+        public List<string> Attachments { get; set; } = new List<string>();
+        /// <summary>
         /// HTML is the default, so a plain-text body must set this to false.
         /// </summary>
         public bool IsBodyHtml { get; set; } = true;

@@ -95,6 +95,10 @@ namespace GalleRix.models
             /// </summary>
             public bool SaveInSource { get; set; }
             public bool UseSubFolders { get; set; }
+            public bool DeleteSubFoldersSource { get; set; }
+            public bool UseNetworkDrive { get; set; }
+            public string NetworkDriveUser { get; set; }
+            public string NetworkDrivePassword { get; set; }
         }
 
         public class Profile

@@ -21,111 +21,24 @@ namespace GalleRix.utils
 
             try
             {
-                string content = PDFUtils.ReadPdf(file);
-
-                List<string> emails = EmailUtils.ExtractEmails(content);
-
-                if (emails.Count == 0)
+                Email email = GetEmail(file, profile);
+                if (email == null)
                 {
-                    LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, $"קובץ {file}" + "לא פוענחו מיילים מקובץ ה PDF", LoggingUtils.LOGGER_NAME.AUTOMATION);
-                    result.reason = SendMailStatus.REASON.NO_EMAILS;
-                    return result;
-                }
-
-                List<string> actual = new List<string>();
-
-                // If none of the three selection flags is set, nothing is chosen and the method
-                // returns NO_EMAILS below.
-                if (profile.EmailSettings.SendToAllEmails)
-                    actual.AddRange(emails);
-                else if (profile.EmailSettings.SendToFirstEmailOnly)
-                    actual.Add(emails[0]);
-                else if (profile.EmailSettings.SendToFirstNumberOfEmails)
-                {
-                    for (int i = 0; i < emails.Count; i++)
-                    {
-                        // The limit is parsed on every pass. A non-numeric value throws and ends
-                        // as AUTOMATION_ERROR, and zero or less selects nothing. With "3" and five
-                        // addresses, the first three are kept.
-                        if (i >= int.Parse(profile.EmailSettings.FirstNumberOfEmails)) break;
-                        actual.Add(emails[i]);
-                    }
-                }
-
-                List<string> ignore_emails = new List<string>(), ignore_domains = new List<string>();
-
-                // Entries are split on commas without trimming, so " x.com" with a leading space
-                // never matches.
-                if (!string.IsNullOrEmpty(profile.EmailSettings.MailIgnoreEmails))
-                    ignore_emails = profile.EmailSettings.MailIgnoreEmails.Split(',').ToList();
-
-                if (!string.IsNullOrEmpty(profile.EmailSettings.MailIgnoreDomains))
-                    ignore_domains = profile.EmailSettings.MailIgnoreDomains.Split(',').ToList();
-
-                // Walks backwards so that RemoveAt does not shift addresses that have not been
-                // checked yet.
-                for (int i = actual.Count - 1; i >= 0; i--)
-                {
-                    string email = actual[i];
-                    if (EmailUtils.IsValidEmail(email))
-                    {
-                        string domain = EmailUtils.GetDomain(email);
-                        // A domain entry must equal the whole domain, ignoring case.
-                        if (ignore_domains.Where(s => s.ToLower() == domain.ToLower()).Count() > 0)
-                        {
-                            LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, $"קובץ {file}" + $"הוסר מייל {actual[i]}, נמצא ברשימת הדומיין להתעלמות", LoggingUtils.LOGGER_NAME.AUTOMATION);
-                            actual.RemoveAt(i);
-                            // Skips the address check, because index i no longer holds this
-                            // address after removal.
-                            continue;
-                        }
-                        if (ignore_emails.Where(s => s.ToLower().IndexOf(email.ToLower()) >= 0).Count() > 0)
-                        {
-                            LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, $"קובץ {file}" + $"הוסר מייל {actual[i]}, נמצא ברשימת המיילים להתעלמות", LoggingUtils.LOGGER_NAME.AUTOMATION);
-                            actual.RemoveAt(i);
-                        }
-                    }
-                    else
-                    {
-                        LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, $"קובץ {file}" + $"הוסר מייל {actual[i]}, מייל לא תקין", LoggingUtils.LOGGER_NAME.AUTOMATION);
-                        actual.RemoveAt(i);
-                    }
-                }
-
-                if (actual.Count == 0)
-                {
-                    LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, "לא נותרו מיילים לשליחה לאחר ניפוי באמצעות דומיין/רשימת החרגה", LoggingUtils.LOGGER_NAME.AUTOMATION);
                     result.reason = SendMailStatus.REASON.NO_EMAILS;
                     return result;
                 }
 
                 Microsoft.Office.Interop.Outlook.Application application = new Application();
                 MailItem mail = (MailItem)application.CreateItem(OlItemType.olMailItem);
-                // If the PDF is missing, the mail is still sent without it.
-                if (File.Exists(file)) mail.Attachments.Add(file);
+                foreach (string attachment in email.Attachments)
+                    mail.Attachments.Add(attachment);
 
-                if (!string.IsNullOrEmpty(profile.EmailSettings.Attachment))
-                {
-                    if (File.Exists(profile.EmailSettings.Attachment))
-                    {
-                        mail.Attachments.Add(profile.EmailSettings.Attachment);                       
-                    }
-                }
-
-                mail.Subject = profile.EmailSettings.MailSubject;
-                mail.HTMLBody = profile.EmailSettings.MailBody;
-                // This strips real line breaks, then the literal text \r\n as stored in the
-                // settings.
-                mail.HTMLBody = mail.HTMLBody.Replace(Environment.NewLine, string.Empty);
-                mail.HTMLBody = mail.HTMLBody.Replace("\\r\\n", string.Empty);
+                mail.Subject = email.Subject;
+                mail.HTMLBody = email.Body;
                 mail.BodyFormat = Microsoft.Office.Interop.Outlook.OlBodyFormat.olFormatHTML;
 
-                foreach (string email in actual)
-                    mail.Recipients.Add(email);
-
-                // The copy address goes into the same recipient list as the others.
-                if (profile.EmailSettings.MailSendCopy)
-                    mail.Recipients.Add(profile.EmailSettings.MailSendCopyTo);
+                foreach (string address in email.ToList)
+                    mail.Recipients.Add(address);
 
                 mail.Send();
 
@@ -140,6 +53,116 @@ namespace GalleRix.utils
                 result.reason = SendMailStatus.REASON.AUTOMATION_ERROR;
                 return result;
             }
+        }
+
+        /// <summary>
+        /// The mail for a signed PDF, shared by the Outlook, SMTP and SendGrid senders: its
+        /// recipients are the addresses in the PDF's own text, chosen and filtered by the profile's
+        /// email settings, then the copy address; null when no address is left before the copy.
+        /// Read and parse errors reach the caller.
+        /// </summary>
+        public static Email GetEmail(string file, GalleRix.models.Settings profile)
+        {
+            string content = PDFUtils.ReadPdf(file);
+
+            List<string> emails = EmailUtils.ExtractEmails(content);
+
+            if (emails.Count == 0)
+            {
+                LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, $"קובץ {file}" + "לא פוענחו מיילים מקובץ ה PDF", LoggingUtils.LOGGER_NAME.AUTOMATION);
+                return null;
+            }
+
+            List<string> actual = new List<string>();
+
+            // If none of the three selection flags is set, nothing is chosen and the method
+            // returns NO_EMAILS below.
+            if (profile.EmailSettings.SendToAllEmails)
+                actual.AddRange(emails);
+            else if (profile.EmailSettings.SendToFirstEmailOnly)
+                actual.Add(emails[0]);
+            else if (profile.EmailSettings.SendToFirstNumberOfEmails)
+            {
+                for (int i = 0; i < emails.Count; i++)
+                {
+                    // The limit is parsed on every pass. A non-numeric value throws and ends
+                    // as AUTOMATION_ERROR, and zero or less selects nothing. With "3" and five
+                    // addresses, the first three are kept.
+                    if (i >= int.Parse(profile.EmailSettings.FirstNumberOfEmails)) break;
+                    actual.Add(emails[i]);
+                }
+            }
+
+            List<string> ignore_emails = new List<string>(), ignore_domains = new List<string>();
+
+            // Entries are split on commas without trimming, so " x.com" with a leading space
+            // never matches.
+            if (!string.IsNullOrEmpty(profile.EmailSettings.MailIgnoreEmails))
+                ignore_emails = profile.EmailSettings.MailIgnoreEmails.Split(',').ToList();
+
+            if (!string.IsNullOrEmpty(profile.EmailSettings.MailIgnoreDomains))
+                ignore_domains = profile.EmailSettings.MailIgnoreDomains.Split(',').ToList();
+
+            // Walks backwards so that RemoveAt does not shift addresses that have not been
+            // checked yet.
+            for (int i = actual.Count - 1; i >= 0; i--)
+            {
+                string email = actual[i];
+                if (EmailUtils.IsValidEmail(email))
+                {
+                    string domain = EmailUtils.GetDomain(email);
+                    // A domain entry must equal the whole domain, ignoring case.
+                    if (ignore_domains.Where(s => s.ToLower() == domain.ToLower()).Count() > 0)
+                    {
+                        LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, $"קובץ {file}" + $"הוסר מייל {actual[i]}, נמצא ברשימת הדומיין להתעלמות", LoggingUtils.LOGGER_NAME.AUTOMATION);
+                        actual.RemoveAt(i);
+                        // Skips the address check, because index i no longer holds this
+                        // address after removal.
+                        continue;
+                    }
+                    if (ignore_emails.Where(s => s.ToLower().IndexOf(email.ToLower()) >= 0).Count() > 0)
+                    {
+                        LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, $"קובץ {file}" + $"הוסר מייל {actual[i]}, נמצא ברשימת המיילים להתעלמות", LoggingUtils.LOGGER_NAME.AUTOMATION);
+                        actual.RemoveAt(i);
+                    }
+                }
+                else
+                {
+                    LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, $"קובץ {file}" + $"הוסר מייל {actual[i]}, מייל לא תקין", LoggingUtils.LOGGER_NAME.AUTOMATION);
+                    actual.RemoveAt(i);
+                }
+            }
+
+            if (actual.Count == 0)
+            {
+                LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, "לא נותרו מיילים לשליחה לאחר ניפוי באמצעות דומיין/רשימת החרגה", LoggingUtils.LOGGER_NAME.AUTOMATION);
+                return null;
+            }
+
+            Email mail = new Email { ToList = actual };
+            // If the PDF is missing, the mail is still sent without it.
+            if (File.Exists(file)) mail.Attachments.Add(file);
+
+            if (!string.IsNullOrEmpty(profile.EmailSettings.Attachment))
+            {
+                if (File.Exists(profile.EmailSettings.Attachment))
+                {
+                    mail.Attachments.Add(profile.EmailSettings.Attachment);                       
+                }
+            }
+
+            mail.Subject = profile.EmailSettings.MailSubject;
+            mail.Body = profile.EmailSettings.MailBody;
+            // This strips real line breaks, then the literal text \r\n as stored in the
+            // settings.
+            mail.Body = mail.Body.Replace(Environment.NewLine, string.Empty);
+            mail.Body = mail.Body.Replace("\\r\\n", string.Empty);
+
+            // The copy address goes into the same recipient list as the others.
+            if (profile.EmailSettings.MailSendCopy)
+                mail.ToList.Add(profile.EmailSettings.MailSendCopyTo);
+
+            return mail;
         }
 
         public static void StartOutlook()

@@ -17,7 +17,7 @@ namespace GalleRix.utils
             {
                 PdfReader reader = new PdfReader(file);
                 AcroFields fields = reader.AcroFields;
-                List<string> names = fields.GetSignatureNames();
+                IList<string> names = fields.GetSignatureNames();
 
                 int result = names.Count;
 

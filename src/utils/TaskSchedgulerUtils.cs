@@ -1,7 +1,7 @@
 using Microsoft.Win32.TaskScheduler;
 using System;
 using System.Globalization;
-using System.Threading.Tasks;
+using Task = GalleRix.models.Task;
 
 namespace GalleRix.utils
 {

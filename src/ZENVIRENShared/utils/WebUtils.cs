@@ -1,0 +1,15 @@
+using System.Diagnostics;
+
+namespace ZENVIRENShared.utils
+{
+    public class WebUtils
+    {
+        /// <summary>
+        /// Opens the address in the desktop's browser.
+        /// </summary>
+        public static void OpenURL(string url)
+        {
+            Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
+        }
+    }
+}
