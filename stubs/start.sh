@@ -8,4 +8,4 @@ dotnet build "$root/stubs/ZENVIRENPrinterAction/ZENVIRENPrinterAction.csproj" -n
 dotnet build "$root/src/GalleRix.csproj" -nologo -v q
 sh "$root/stubs/layout.sh" "$root/src/bin/Debug/net48"
 cd "$root/src/bin/Debug/net48"
-PATH="$root/stubs/bin:$PATH" exec mono GalleRix.exe "$@"
+PATH="$root/stubs/path:$PATH" exec mono GalleRix.exe "$@"
