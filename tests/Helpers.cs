@@ -4,7 +4,10 @@ using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Text;
+using System.Threading;
 using Task = System.Threading.Tasks.Task;
 using GalleRix.models;
 using GalleRix.utils;
@@ -57,6 +60,33 @@ namespace GalleRix.Tests
             File.Delete(ConfigPath);
             if (Directory.Exists(Root)) Directory.Delete(Root, true);
         }
+    }
+
+    internal static class Ui
+    {
+        /// <summary>
+        /// Runs the action on a thread of its own, as the windows want; fails when it has not
+        /// ended within a minute, as when a message box waits for a person.
+        /// </summary>
+        public static void Run(Action action)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                try { action(); }
+                catch (Exception e) { error = e; }
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromMinutes(1)), "a window waited for a person");
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        public static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+        public static void Call(object form, string method) =>
+            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
     }
 
     internal static class Pdf

@@ -606,7 +606,7 @@ namespace GalleRix.utils
         {
 
             string appPath = DirectoryUtils.GetCurrentExePath();
-            string profilePath = appPath + "\\" + setting.ProfileSettings.Name + ".config";
+            string profilePath = Path.Combine(appPath, setting.ProfileSettings.Name + ".config");
 
             DirectoryUtils.DeleteFile(profilePath);
 
@@ -646,7 +646,7 @@ namespace GalleRix.utils
 
             ExeConfigurationFileMap map = new ExeConfigurationFileMap
             {
-                ExeConfigFilename = appPath + "\\" + profileName + ".config"
+                ExeConfigFilename = Path.Combine(appPath, profileName + ".config")
             };
             Configuration newConfig = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
 
