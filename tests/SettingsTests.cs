@@ -39,6 +39,34 @@ namespace GalleRix.Tests
         }
 
         [Fact]
+        public void FoldersAndTheContactPageGoToTheDesktopOpener()
+        {
+            string log = Path.GetTempFileName();
+            System.Environment.SetEnvironmentVariable("XDG_OPEN_LOG", log);
+            try
+            {
+                Ui.Run(() =>
+                {
+                    using (forms.Settings screen = new forms.Settings())
+                    using (Main main = new Main())
+                    {
+                        screen.Show();
+                        Ui.Field<Button>(screen, "btnSourceDirOpen").PerformClick();
+                        Ui.Call(main, "PicContact_Click");
+                    }
+                });
+                for (int i = 0; i < 50 && File.ReadAllLines(log).Length < 2; i++) System.Threading.Thread.Sleep(100);
+                Assert.Equal(new[] { @"C:\BridaRix\ZENVIREN-AutoSign\profile-1\IN", "https://www.contact-page.example/contact/" },
+                    File.ReadAllLines(log).OrderBy(line => line));
+            }
+            finally
+            {
+                System.Environment.SetEnvironmentVariable("XDG_OPEN_LOG", null);
+                File.Delete(log);
+            }
+        }
+
+        [Fact]
         public void SaveWritesTheProfileFileAndCreatesItsFolders()
         {
             using (TestProfile profile = new TestProfile("profile-save"))

@@ -18,11 +18,14 @@ namespace ZENVIRENShared.utils
         }
 
         /// <summary>
-        /// Opens a folder or document with the desktop's opener.
+        /// Opens a folder, document or web address with the desktop's opener: the shell on
+        /// Windows, xdg-open elsewhere, which Mono's shell execute does not reach.
         /// </summary>
         public static void OpenProcess(string path, bool wait)
         {
-            Start(new ProcessStartInfo(path) { UseShellExecute = true }, wait);
+            Start(Environment.OSVersion.Platform == PlatformID.Win32NT
+                ? new ProcessStartInfo(path) { UseShellExecute = true }
+                : new ProcessStartInfo("xdg-open", "\"" + path + "\"") { UseShellExecute = false }, wait);
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using System.Diagnostics;
-
 namespace ZENVIRENShared.utils
 {
     public class WebUtils
@@ -9,7 +7,7 @@ namespace ZENVIRENShared.utils
         /// </summary>
         public static void OpenURL(string url)
         {
-            Process.Start(new ProcessStartInfo(url) { UseShellExecute = true });
+            SysUtils.OpenProcess(url, false);
         }
     }
 }
