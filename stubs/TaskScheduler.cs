@@ -13,7 +13,6 @@ namespace Microsoft.Win32.TaskScheduler
 {
     public enum TaskRunLevel
     {
-        LUA,
         Highest
     }
 
@@ -101,7 +100,7 @@ namespace Microsoft.Win32.TaskScheduler
 
     public class DailyTrigger : Trigger
     {
-        public DailyTrigger(short daysInterval = 1)
+        public DailyTrigger(short daysInterval)
         {
             DaysInterval = daysInterval;
         }
@@ -120,16 +119,14 @@ namespace Microsoft.Win32.TaskScheduler
 
     public class ExecAction
     {
-        public ExecAction(string path, string arguments = null, string workingDirectory = null)
+        public ExecAction(string path, string arguments, string workingDirectory)
         {
             Path = path;
             Arguments = arguments;
-            WorkingDirectory = workingDirectory;
         }
 
-        public string Path { get; set; }
-        public string Arguments { get; set; }
-        public string WorkingDirectory { get; set; }
+        public string Path { get; }
+        public string Arguments { get; }
 
         public override string ToString()
         {
