@@ -15,6 +15,14 @@ namespace Spire.Pdf
             using (UglyToad.PdfPig.PdfDocument document = UglyToad.PdfPig.PdfDocument.Open(filename))
                 Pages = document.GetPages().Select(page => new PdfPageBase(ContentOrderTextExtractor.GetText(page))).ToList();
         }
+
+        /// <summary>
+        /// The file itself is closed once loaded; this lets go of the pages read from it.
+        /// </summary>
+        public void Close()
+        {
+            Pages = new List<PdfPageBase>();
+        }
     }
 
     public class PdfPageBase

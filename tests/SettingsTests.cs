@@ -18,7 +18,7 @@ namespace GalleRix.Tests
         [Fact]
         public void TheScreenLoadsProfilesAndCardsAndSwitchesProfile()
         {
-            using (TestProfile profile = new TestProfile("profile-zz"))
+            using (TestProfile profile = new TestProfile("profile-zz", "SMTP.User", "login@example.com", "SMTP.FromName", "Signing Office"))
                 Ui.Run(() =>
                 {
                     using (forms.Settings screen = new forms.Settings())
@@ -31,6 +31,7 @@ namespace GalleRix.Tests
 
                         profiles.SelectedItem = "profile-zz";
                         Assert.Equal(profile.Dir("IN"), Ui.Field<TextBox>(screen, "txtSourceDir").Text);
+                        Assert.Equal("login@example.com", Ui.Field<TextBox>(screen, "txtUserName").Text);
                         Assert.Equal("Signer A", cards.Text);
                         cards.SelectedItem = "Signer B";
                         Assert.Equal("Signer B, CN-Signer-B, 1002, 5678", Ui.Field<TextBox>(screen, "txtSmartCardDetails").Text);
@@ -134,28 +135,34 @@ namespace GalleRix.Tests
         [Fact]
         public void AddProfileCopiesTheTemplateAndDeleteRemovesIt()
         {
-            // As BtnAddProfile_Click joins them.
-            Configuration config = SettingsUtil.CreateNewProfile();
-            Dictionary<string, string> profiles = SettingsUtil.GetProfiles();
-            Settings settings = SettingsUtil.GetSettings(config);
-            string name = settings.ProfileSettings.Name;
-            try
+            // The number that the profiles' count gives is taken, as after a lower profile was
+            // deleted: the new profile passes it over.
+            using (TestProfile taken = new TestProfile(SettingsUtil.GetProfileName(SettingsUtil.GetProfiles().Count + 2)))
             {
-                Assert.Equal("profile-" + profiles.Count, name);
-                Assert.Equal(Path.Combine(DirectoryUtils.GetCurrentExePath(), name + ".config"), profiles[name]);
-                Assert.Equal(@"C:\BridaRix\ZENVIREN-AutoSign\" + name + @"\IN", settings.DirectorySettings.Source);
-                string[] template = SettingsUtil.GetConfiguration(Path.Combine(DirectoryUtils.GetCurrentExePath(), "profile.default")).AppSettings.Settings.AllKeys;
-                Assert.Equal(template, config.AppSettings.Settings.AllKeys);
+                // As BtnAddProfile_Click joins them.
+                Configuration config = SettingsUtil.CreateNewProfile();
+                Dictionary<string, string> profiles = SettingsUtil.GetProfiles();
+                Settings settings = SettingsUtil.GetSettings(config);
+                string name = settings.ProfileSettings.Name;
+                try
+                {
+                    Assert.Equal("profile-" + (profiles.Count + 1), name);
+                    Assert.Equal("Signer A", taken.Settings.ProfileSettings.CardName);
+                    Assert.Equal(Path.Combine(DirectoryUtils.GetCurrentExePath(), name + ".config"), profiles[name]);
+                    Assert.Equal(@"C:\BridaRix\ZENVIREN-AutoSign\" + name + @"\IN", settings.DirectorySettings.Source);
+                    string[] template = SettingsUtil.GetConfiguration(Path.Combine(DirectoryUtils.GetCurrentExePath(), "profile.default")).AppSettings.Settings.AllKeys;
+                    Assert.Equal(template, config.AppSettings.Settings.AllKeys);
 
-                // As BtnDelete_Click joins them.
-                Globals.Profiles = profiles;
-                Settings chosen = SettingsUtil.GetSettings(SettingsUtil.GetConfiguration(SettingsUtil.GetProfileFile(name)));
-                SettingsUtil.DeleteProfile(SettingsUtil.UpdateFolders(chosen));
-                Assert.DoesNotContain(name, SettingsUtil.GetProfiles().Keys);
-            }
-            finally
-            {
-                File.Delete(Path.Combine(DirectoryUtils.GetCurrentExePath(), name + ".config"));
+                    // As BtnDelete_Click joins them.
+                    Globals.Profiles = profiles;
+                    Settings chosen = SettingsUtil.GetSettings(SettingsUtil.GetConfiguration(SettingsUtil.GetProfileFile(name)));
+                    SettingsUtil.DeleteProfile(SettingsUtil.UpdateFolders(chosen));
+                    Assert.DoesNotContain(name, SettingsUtil.GetProfiles().Keys);
+                }
+                finally
+                {
+                    File.Delete(Path.Combine(DirectoryUtils.GetCurrentExePath(), name + ".config"));
+                }
             }
         }
     }

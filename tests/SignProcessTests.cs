@@ -151,7 +151,7 @@ namespace GalleRix.Tests
             {
                 Pdf.Write(Path.Combine(profile.Dir("IN"), "a.pdf"), "Send to dana@example.com please");
 
-                Assert.Contains("a.pdf SignedNotSent NoEmails", Sign(profile.Settings));
+                Assert.Contains("a.pdf SignedNotSent Other", Sign(profile.Settings));
                 Assert.Equal(1, PDFUtils.GetTotalSignatures(Path.Combine(profile.Dir("NOT_SENT"), "a.pdf")));
             }
         }

@@ -361,7 +361,8 @@ namespace GalleRix.classes
                                             profile.DirectorySettings.NotSent, profile,
                                             Settings.Directory.TARGETS_DIRS.NotSent);
                                         fileEvent.Status = FileEventHandlerArgs.STATUS.SignedNotSent;
-                                        fileEvent.Reason = FileEventHandlerArgs.REASON.NoEmails;
+                                        // Not a lack of addresses: the mail could not be sent.
+                                        fileEvent.Reason = FileEventHandlerArgs.REASON.Other;
                                         fileEvent.Finish();
                                         LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO,
                                             "Email was not sent, problem with outlook/smtp");

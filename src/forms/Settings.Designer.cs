@@ -1356,7 +1356,6 @@ namespace GalleRix.forms
             this.txtFromName.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.txtFromName.Size = new System.Drawing.Size(514, 27);
             this.txtFromName.TabIndex = 500;
-            this.txtFromName.TextChanged += new System.EventHandler(this.txtFromName_TextChanged);
             // 
             // lblFromName
             // 

@@ -131,9 +131,6 @@ namespace GalleRix.forms
                 txtServer.Text = settings.SMTPSettings.Server;
                 txtUserName.Text = settings.SMTPSettings.User;
                 txtPassword.Text = settings.SMTPSettings.Password;
-                // Setting Text raises txtFromName_TextChanged, which copies the from-name into
-                // txtUserName, so the user name loaded just above is replaced whenever the two
-                // differ.
                 txtFromName.Text = settings.SMTPSettings.FromName;
                 txtPort.Text = settings.SMTPSettings.Port;
                 chkSSL.Checked = settings.SMTPSettings.EnableSSL;
@@ -575,11 +572,8 @@ namespace GalleRix.forms
 
                 Globals.Config = SettingsUtil.CreateNewProfile();
                 Globals.Profiles = SettingsUtil.GetProfiles();
+                // Number and name are the ones CreateNewProfile gave the new file.
                 Globals.Settings = SettingsUtil.GetSettings(Globals.Config);
-                // Read after CreateNewProfile, so the count already includes the new profile; with
-                // two existing profiles the new one gets number 3.
-                Globals.Settings.ProfileSettings.Number = Globals.Profiles.Count;
-                Globals.Settings.ProfileSettings.Name = SettingsUtil.GetProfileName(Globals.Settings.ProfileSettings.Number);
                 Globals.Settings.ProfileSettings.CardName = string.Empty;
                 SettingsUtil.Save(Globals.Config, Globals.Settings);
                 SettingsUtil.CreateFolders(Globals.Settings);
@@ -921,14 +915,6 @@ namespace GalleRix.forms
                 txtPassword.Enabled = true;
                 txtPort.Enabled = true;
             }
-        }
-
-        private void txtFromName_TextChanged(object sender, EventArgs e)
-        {
-            // This runs on every change to the from-name box, including the programmatic one in
-            // FillForm. The user name, and through FillSettings the From address, follow the
-            // from-name box.
-            this.txtUserName.Text = txtFromName.Text;
         }
     }
 }

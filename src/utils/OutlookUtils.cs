@@ -120,7 +120,8 @@ namespace GalleRix.utils
                         // address after removal.
                         continue;
                     }
-                    if (ignore_emails.Where(s => s.ToLower().IndexOf(email.ToLower()) >= 0).Count() > 0)
+                    // An address entry, too, must equal the whole address, ignoring case.
+                    if (ignore_emails.Where(s => s.ToLower() == email.ToLower()).Count() > 0)
                     {
                         LoggingUtils.Log(LoggingUtils.LOG_LEVEL.INFO, $"קובץ {file}" + $"הוסר מייל {actual[i]}, נמצא ברשימת המיילים להתעלמות", LoggingUtils.LOGGER_NAME.AUTOMATION);
                         actual.RemoveAt(i);

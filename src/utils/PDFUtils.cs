@@ -13,9 +13,10 @@ namespace GalleRix.utils
         /// </summary>
         public static int GetTotalSignatures(string file)
         {
+            PdfReader reader = null;
             try
             {
-                PdfReader reader = new PdfReader(file);
+                reader = new PdfReader(file);
                 AcroFields fields = reader.AcroFields;
                 IList<string> names = fields.GetSignatureNames();
 
@@ -27,6 +28,8 @@ namespace GalleRix.utils
             }
             catch 
             {
+                // A reader opened before the failure is closed here too.
+                reader?.Close();
                 return 0;
             }
         }
@@ -47,6 +50,7 @@ namespace GalleRix.utils
             for (int i = 0; i < doc.Pages.Count; i++)
                 sb.Append(doc.Pages[i].ExtractText());
 
+            doc.Close();
             return sb.ToString();
         }
     }

@@ -93,9 +93,9 @@ namespace GalleRix.utils
 
         /// <summary>
         /// Builds a Settings from one profile config plus the Email section of pidprinter.ini in
-        /// the signing application's folder. Any exception stops the filling at that point, and the
-        /// partly filled object is still returned; fields not yet reached keep what Settings gives
-        /// them.
+        /// the signing application's folder. An ini that can't be read leaves only its own fields
+        /// unfilled; any other exception stops the filling at that point, and the partly filled
+        /// object is still returned; fields not yet reached keep what Settings gives them.
         /// </summary>
         public static Settings GetSettings(Configuration config)
         {
@@ -167,23 +167,32 @@ namespace GalleRix.utils
 
                 // The ini path is always <SignAppPath>\pidprinter.ini; with the default
                 // C:\pidprinter it is C:\pidprinter\pidprinter.ini.
-                string appPath = settings.SignSettings.SignAppPath;
-                string iniPath = Path.Combine(appPath, "pidprinter.ini");
-                INIFileUtils ini = new INIFileUtils(iniPath);
+                // An ini or HTML file that can't be read is logged, and the SMTP settings below
+                // are still read.
+                try
+                {
+                    string appPath = settings.SignSettings.SignAppPath;
+                    string iniPath = Path.Combine(appPath, "pidprinter.ini");
+                    INIFileUtils ini = new INIFileUtils(iniPath);
 
-                settings.EmailSettings.MailSubject = ini.IniReadValue("Email", "Subject");
-                settings.EmailSettings.MailBodyType = ini.IniReadValue("Email", "BodyType");
-                settings.EmailSettings.MailBody = ini.IniReadValue("Email", "Body");
-                settings.EmailSettings.MailBodyHtmlPath = ini.IniReadValue("Email", "HtmlPath");
-                settings.EmailSettings.MailSignature = ini.IniReadValue("Email", "Signature");
-                settings.EmailSettings.Attachment = ini.IniReadValue("Email", "Attachment");
+                    settings.EmailSettings.MailSubject = ini.IniReadValue("Email", "Subject");
+                    settings.EmailSettings.MailBodyType = ini.IniReadValue("Email", "BodyType");
+                    settings.EmailSettings.MailBody = ini.IniReadValue("Email", "Body");
+                    settings.EmailSettings.MailBodyHtmlPath = ini.IniReadValue("Email", "HtmlPath");
+                    settings.EmailSettings.MailSignature = ini.IniReadValue("Email", "Signature");
+                    settings.EmailSettings.Attachment = ini.IniReadValue("Email", "Attachment");
 
 
-                // When HtmlPath names an existing file, its text replaces the Body read from the
-                // ini; otherwise Body stays as read.
-                if (!string.IsNullOrEmpty(settings.EmailSettings.MailBodyHtmlPath))
-                    if (File.Exists(settings.EmailSettings.MailBodyHtmlPath))
-                        settings.EmailSettings.MailBody = File.ReadAllText(settings.EmailSettings.MailBodyHtmlPath);
+                    // When HtmlPath names an existing file, its text replaces the Body read from the
+                    // ini; otherwise Body stays as read.
+                    if (!string.IsNullOrEmpty(settings.EmailSettings.MailBodyHtmlPath))
+                        if (File.Exists(settings.EmailSettings.MailBodyHtmlPath))
+                            settings.EmailSettings.MailBody = File.ReadAllText(settings.EmailSettings.MailBodyHtmlPath);
+                }
+                catch (Exception e)
+                {
+                    LoggingUtils.Log(LoggingUtils.LOG_LEVEL.ERROR, e);
+                }
 
 
                 #endregion
@@ -312,9 +321,8 @@ namespace GalleRix.utils
 
 
         /// <summary>
-        /// Maps each profile's Profile.Name to its file path. The whole scan shares one try, so a
-        /// failure on any file stops the scan and returns only the profiles collected before it.
-        /// This includes two files with the same Profile.Name, which makes Add throw.
+        /// Maps each profile's Profile.Name to its file path. A file that fails to load is left
+        /// out, and of two files with the same Profile.Name only the first found is kept.
         /// </summary>
         public static Dictionary<string, string> GetProfiles()
         {
@@ -337,19 +345,28 @@ namespace GalleRix.utils
                             // as profiles.
                             if (!Path.GetFileName(configPath).ToLower().Contains("nlog"))
                             {
-                                ExeConfigurationFileMap map = new ExeConfigurationFileMap
+                                // A file that fails to load, or repeats a name already found, is
+                                // passed over, and the scan goes on.
+                                try
                                 {
-                                    ExeConfigFilename = configPath
-                                };
-                                Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+                                    ExeConfigurationFileMap map = new ExeConfigurationFileMap
+                                    {
+                                        ExeConfigFilename = configPath
+                                    };
+                                    Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
 
-                                // Each file is loaded in full through GetSettings, which also
-                                // reads the signing application's ini, only to obtain the name.
-                                Settings settings = GetSettings(config);
+                                    // Each file is loaded in full through GetSettings, which also
+                                    // reads the signing application's ini, only to obtain the name.
+                                    Settings settings = GetSettings(config);
 
-                                string name = settings.ProfileSettings.Name;
+                                    string name = settings.ProfileSettings.Name;
 
-                                profiles.Add(name, configPath);
+                                    profiles.Add(name, configPath);
+                                }
+                                catch (Exception e)
+                                {
+                                    LoggingUtils.Log(LoggingUtils.LOG_LEVEL.ERROR, e);
+                                }
                             }
                         }
                     }
@@ -386,25 +403,31 @@ namespace GalleRix.utils
                         {
                             if (!Path.GetFileName(configPath).ToLower().Contains("nlog"))
                             {
-                                ExeConfigurationFileMap map = new ExeConfigurationFileMap
+                                // A file that fails to load, lacks "Profile.Active" or holds a
+                                // value bool.Parse rejects is passed over, and the scan goes on.
+                                try
                                 {
-                                    ExeConfigFilename = configPath
-                                };
-
-                                Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-
-                                string name = Path.GetFileNameWithoutExtension(configPath);
-
-                                if (name.ToLower().IndexOf("profile") >= 0)
-                                {
-                                    // A file lacking "Profile.Active", or holding a value
-                                    // bool.Parse rejects, throws here. The shared catch then
-                                    // returns only the profiles found before it.
-                                    if (bool.Parse(config.AppSettings.Settings["Profile.Active"].Value))
+                                    ExeConfigurationFileMap map = new ExeConfigurationFileMap
                                     {
+                                        ExeConfigFilename = configPath
+                                    };
 
-                                        profiles.Add(name, configPath);
+                                    Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
+
+                                    string name = Path.GetFileNameWithoutExtension(configPath);
+
+                                    if (name.ToLower().IndexOf("profile") >= 0)
+                                    {
+                                        if (bool.Parse(config.AppSettings.Settings["Profile.Active"].Value))
+                                        {
+
+                                            profiles.Add(name, configPath);
+                                        }
                                     }
+                                }
+                                catch (Exception e)
+                                {
+                                    LoggingUtils.Log(LoggingUtils.LOG_LEVEL.ERROR, e);
                                 }
 
 
@@ -625,10 +648,12 @@ namespace GalleRix.utils
             classes.Globals.Profiles = GetProfiles();
 
             // The new number is the current profile count plus one; two existing profiles give
-            // "profile-3".
+            // "profile-3". A number whose file is still there, as after a lower one was deleted,
+            // is passed over.
             int profileNumber = classes.Globals.Profiles.Count + 1;
 
             string appPath = DirectoryUtils.GetCurrentExePath();
+            while (File.Exists(Path.Combine(appPath, GetProfileName(profileNumber) + ".config"))) profileNumber++;
 
             string profileName = GetProfileName(profileNumber);
             string basePath = "C:\\BridaRix\\ZENVIREN-AutoSign\\" + profileName;
