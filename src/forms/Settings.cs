@@ -121,8 +121,7 @@ namespace GalleRix.forms
                 cmbDaily.Items.Clear();
                 for (int i = 1; i <= 23; i++)
                 {
-                    string str = $"{i}";
-                    cmbDaily.Items.Add(str);
+                    cmbDaily.Items.Add($"{i}");
                 }
                 cmbDaily.SelectedIndex = 0;
 

@@ -22,8 +22,7 @@ namespace GalleRix.utils
             {
                 string path = GetDefaultProfilePath();
                 Configuration config = GetConfiguration(path);
-                Settings settings = GetSettings(config);
-                return settings;
+                return GetSettings(config);
             }
             catch (Exception e)
             {
@@ -63,8 +62,7 @@ namespace GalleRix.utils
             {
                 string path = Path.Combine(Directory.GetCurrentDirectory(), "profile.config");
                 Configuration config = GetConfiguration(path);
-                Settings settings = GetSettings(config);
-                return settings;
+                return GetSettings(config);
             }
             catch (Exception e)
             {
@@ -87,8 +85,7 @@ namespace GalleRix.utils
             {
                 ExeConfigFilename = path
             };
-            Configuration config = ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
-            return config;
+            return ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None);
         }
 
         /// <summary>
@@ -239,7 +236,7 @@ namespace GalleRix.utils
                 if (config.AppSettings.Settings[key] == null)
                     return result;
 
-                return config.AppSettings.Settings[key].Value.ToString();
+                return config.AppSettings.Settings[key].Value;
             }
             catch
             {
@@ -459,10 +456,7 @@ namespace GalleRix.utils
             if (!classes.Globals.Profiles.ContainsKey(profileName))
                 throw new Exception("Profile Name: `" + profileName + "` does not exists in the profiles definitions");
 
-            string file = classes.Globals.Profiles[profileName];
-
-
-            return file;
+            return classes.Globals.Profiles[profileName];
         }
 
         /// <summary>
@@ -536,9 +530,6 @@ namespace GalleRix.utils
         /// </summary>
         public static string Validate(Settings settings)
         {
-            string error = string.Empty;
-
-
             if (string.IsNullOrEmpty(settings.ProfileSettings.CardName))
                 return "יש להגדיר כרטיס חתימה לפרופיל";
 
@@ -551,7 +542,7 @@ namespace GalleRix.utils
                 if (string.IsNullOrEmpty(settings.EmailSettings.FirstNumberOfEmails))
                     return "יש להגדיר כמות כתובות מייל ראשוניות לשליחה";
 
-            return error;
+            return string.Empty;
         }
 
         /// <summary>
@@ -695,8 +686,7 @@ namespace GalleRix.utils
         /// </summary>
         public static string GetExecuteStringParameters(Settings settings)
         {
-            string parameters = string.Format(@"/silent:1");
-            return parameters;
+            return "/silent:1";
         }
 
         /// <summary>
@@ -707,9 +697,7 @@ namespace GalleRix.utils
         {
             string exe = SysUtils.GetAppFullPath();
             string parameters = GetExecuteStringParameters(settings);
-            string commandstring = string.Format(@"""{0}"" {1}", exe, parameters);
-
-            return commandstring;
+            return string.Format(@"""{0}"" {1}", exe, parameters);
         }
 
         public static void Update(Settings settings, CommandLine commandLine)

@@ -48,7 +48,7 @@ namespace GalleRix.utils
                     td.Principal.RunLevel = TaskRunLevel.Highest;
 
                     // Create a trigger that will fire every X days from Hour
-                    DailyTrigger dailyTrigger =  new DailyTrigger((short) 1);
+                    DailyTrigger dailyTrigger =  new DailyTrigger(1);
                     dailyTrigger.DaysInterval = Interval;
                     dailyTrigger.StartBoundary = DateTime.Parse(DateTime.Now.ToString("yyyy-MM-dd " + start_hour, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
                     td.Triggers.Add(dailyTrigger);

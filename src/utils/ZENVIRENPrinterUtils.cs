@@ -49,10 +49,9 @@ namespace GalleRix.utils
             {
                 int signatures = PDFUtils.GetTotalSignatures(file);
 
-                string processExe = SIGN_ACTION;
                 string processArgs =  string.Format("-s \"{0}\" ", file);
 
-                SysUtils.OpenProcess(processExe, processArgs, true);
+                SysUtils.OpenProcess(SIGN_ACTION, processArgs, true);
 
                 int after = PDFUtils.GetTotalSignatures(file);
 
@@ -72,7 +71,7 @@ namespace GalleRix.utils
 
                 INIFileUtils utils = new INIFileUtils(iniFile);
 
-                List<string> cardDetails = ZENVIRENPrinterUtils.GetSmartCardDetails(profile.ProfileSettings.CardName);
+                List<string> cardDetails = GetSmartCardDetails(profile.ProfileSettings.CardName);
                 // Needs four fields: sign name, certificate, serial number and PIN.
                 if (cardDetails == null || cardDetails.Count < 4)
                     throw new Exception("הגדרות לא תקינות בתוכנה ZENVIRENPrinter בכרטיס לפרופיל זה");
