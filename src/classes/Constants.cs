@@ -27,9 +27,8 @@ namespace GalleRix.classes
 
         public static bool SMTP_ENABLE_SSL = true;
         /// <summary>
-        /// 30 seconds in milliseconds (30 × SECOND). Static rather than const, so it can change at
-        /// run time.
+        /// 30 seconds in milliseconds. Static rather than const, so it can change at run time.
         /// </summary>
-        public static int TimeOut = 30000;
+        public static int TimeOut = 30 * SECOND;
     }
 }

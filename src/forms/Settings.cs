@@ -125,7 +125,7 @@ namespace GalleRix.forms
                 }
                 cmbDaily.SelectedIndex = 0;
 
-                txtServicePath.Text = "C:\\BridaRix\\ZENVIREN-AutoSign\\GalleRix_Service.exe";
+                txtServicePath.Text = Constants.APP_PATH + "\\GalleRix_Service.exe";
 
                 txtServer.Text = settings.SMTPSettings.Server;
                 txtUserName.Text = settings.SMTPSettings.User;
@@ -164,7 +164,7 @@ namespace GalleRix.forms
                 txtMinutes.Value = schedguler.EveryMinutes;
 
                 //window service
-                string configPath = "C:\\BridaRix\\ZENVIREN-AutoSign\\GalleRix_Service.exe.config";
+                string configPath = Constants.APP_PATH + "\\GalleRix_Service.exe.config";
                 // An inner try, so an unreadable service config shows its own error without
                 // affecting the fields already filled.
                 if (FileUtils.IsFileExists(configPath))
@@ -538,7 +538,7 @@ namespace GalleRix.forms
                     SettingsUtil.SaveSchedgulerSettings(Globals.SchedgulerSettings);
                 }
 
-                string configPath = "C:\\BridaRix\\ZENVIREN-AutoSign\\GalleRix_Service.exe.config";
+                string configPath = Constants.APP_PATH + "\\GalleRix_Service.exe.config";
                 if (FileUtils.IsFileExists(configPath))
                 {
                     try
@@ -633,7 +633,7 @@ namespace GalleRix.forms
             {
                 // The same helper starts and stops the service; the flag is true here and false in
                 // btnStopService_Click.
-                SysUtils.StartService("GalleRix Service", true);
+                SysUtils.StartService(Constants.SERVICE_NAME, true);
                 UpdateServiceStatus();
             }
             catch (Exception ex)
@@ -646,7 +646,7 @@ namespace GalleRix.forms
         {
             try
             {
-                string status = SysUtils.GetWindowsServiceStatus("GalleRix Service");
+                string status = SysUtils.GetWindowsServiceStatus(Constants.SERVICE_NAME);
                 lblServiceStatus.Text = $"סטטוס שירות: {status}";
             }
             catch (Exception ex)
@@ -664,7 +664,7 @@ namespace GalleRix.forms
         {
             try
             {
-                SysUtils.StartService("GalleRix Service", false);
+                SysUtils.StartService(Constants.SERVICE_NAME, false);
                 UpdateServiceStatus();
             }
             catch (Exception ex)
@@ -733,7 +733,7 @@ namespace GalleRix.forms
 
             Task task = new Task
             {
-                TaskName = "GalleRix Service",
+                TaskName = Constants.SERVICE_NAME,
                 TaskDescription = "Schedguled task to run ZENVIRENSignProcess -> Sign Documents for multi profiles",
                 Arguments = SettingsUtil.GetExecuteStringParameters(Globals.Settings),
                 ExecString = SysUtils.GetAppFullPath()

@@ -647,7 +647,7 @@ namespace GalleRix.utils
             while (File.Exists(Path.Combine(appPath, GetProfileName(profileNumber) + ".config"))) profileNumber++;
 
             string profileName = GetProfileName(profileNumber);
-            string basePath = "C:\\BridaRix\\ZENVIREN-AutoSign\\" + profileName;
+            string basePath = classes.Constants.APP_PATH + "\\" + profileName;
 
             defaultConfig.AppSettings.Settings["Profile.Name"].Value = profileName;
             defaultConfig.AppSettings.Settings["Profile.Number"].Value = profileNumber.ToString();
