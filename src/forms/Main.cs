@@ -37,7 +37,7 @@ namespace GalleRix.forms
 
 		private PictureBox picContact;
 
-		private Label label2;
+		private Label lblContact;
 
 		private PictureBox picAbout;
 
@@ -183,7 +183,7 @@ namespace GalleRix.forms
 			picConfiguration = new PictureBox();
 			lblConfiguration = new Label();
 			picContact = new PictureBox();
-			label2 = new Label();
+			lblContact = new Label();
 			picAbout = new PictureBox();
 			lblAbout = new Label();
 			panelTopWelcome.SuspendLayout();
@@ -296,15 +296,15 @@ namespace GalleRix.forms
 			picContact.TabIndex = 12;
 			picContact.TabStop = false;
 			picContact.Click += new EventHandler(PicContact_Click);
-			label2.BackColor = Color.Transparent;
-			label2.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			label2.ForeColor = Color.Maroon;
-			label2.Location = new Point(147, 330);
-			label2.Name = "label2";
-			label2.Size = new Size(83, 42);
-			label2.TabIndex = 13;
-			label2.Text = "דברו איתנו!";
-			label2.TextAlign = ContentAlignment.MiddleCenter;
+			lblContact.BackColor = Color.Transparent;
+			lblContact.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			lblContact.ForeColor = Color.Maroon;
+			lblContact.Location = new Point(147, 330);
+			lblContact.Name = "lblContact";
+			lblContact.Size = new Size(83, 42);
+			lblContact.TabIndex = 13;
+			lblContact.Text = "דברו איתנו!";
+			lblContact.TextAlign = ContentAlignment.MiddleCenter;
 			picAbout.Anchor = AnchorStyles.None;
 			picAbout.BackColor = Color.FromArgb(224, 224, 224);
 			picAbout.BackgroundImage = (Image)componentResourceManager.GetObject("picAbout.BackgroundImage");
@@ -329,7 +329,7 @@ namespace GalleRix.forms
 			base.ClientSize = new Size(384, 404);
 			base.Controls.Add(lblAbout);
 			base.Controls.Add(picAbout);
-			base.Controls.Add(label2);
+			base.Controls.Add(lblContact);
 			base.Controls.Add(picContact);
 			base.Controls.Add(lblConfiguration);
 			base.Controls.Add(picConfiguration);

@@ -24,8 +24,8 @@ namespace GalleRix.forms
             this.btnService = new System.Windows.Forms.Button();
             this.tabs = new System.Windows.Forms.TabControl();
             this.tabFolder = new System.Windows.Forms.TabPage();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblNetworkDrivePassword = new System.Windows.Forms.Label();
+            this.lblNetworkDriveUser = new System.Windows.Forms.Label();
             this.txtNetworkDrivePassword = new System.Windows.Forms.TextBox();
             this.txtNetworkDriveUser = new System.Windows.Forms.TextBox();
             this.chkUseNetworkDrive = new System.Windows.Forms.CheckBox();
@@ -38,8 +38,8 @@ namespace GalleRix.forms
             this.chkMoveFilesNotInRange = new System.Windows.Forms.CheckBox();
             this.FileSizeMax = new System.Windows.Forms.NumericUpDown();
             this.FileSizeMin = new System.Windows.Forms.NumericUpDown();
-            this.label10 = new System.Windows.Forms.Label();
-            this.label9 = new System.Windows.Forms.Label();
+            this.lblFileSizeMax = new System.Windows.Forms.Label();
+            this.lblFileSizeMin = new System.Windows.Forms.Label();
             this.chkSaveFileInSourceDir = new System.Windows.Forms.CheckBox();
             this.chkSendMail = new System.Windows.Forms.CheckBox();
             this.chkSignAgainSignedDocuments = new System.Windows.Forms.CheckBox();
@@ -76,14 +76,14 @@ namespace GalleRix.forms
             this.btnOpenFile = new System.Windows.Forms.Button();
             this.grpIgnoreEmailsDomains = new System.Windows.Forms.GroupBox();
             this.txtMailIgnoreDomain = new System.Windows.Forms.TextBox();
-            this.grpIgnoreEmails1 = new System.Windows.Forms.GroupBox();
+            this.grpIgnoreEmails = new System.Windows.Forms.GroupBox();
             this.txtMailIgnoreEmails = new System.Windows.Forms.TextBox();
-            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.grpSendMailVia = new System.Windows.Forms.GroupBox();
             this.btnSetupSMTP = new System.Windows.Forms.Button();
             this.rbSendMailViaSMTP = new System.Windows.Forms.RadioButton();
             this.rbSendMailViaOutlook = new System.Windows.Forms.RadioButton();
-            this.grpEmailsSettings1 = new System.Windows.Forms.GroupBox();
-            this.label4 = new System.Windows.Forms.Label();
+            this.grpEmailsSettings = new System.Windows.Forms.GroupBox();
+            this.lblFirstNumberOfEmails = new System.Windows.Forms.Label();
             this.txtFirstNumberOfEmails = new System.Windows.Forms.TextBox();
             this.rbSendToFirstNumberOfEmails = new System.Windows.Forms.RadioButton();
             this.rbSendToFirstEmailOnly = new System.Windows.Forms.RadioButton();
@@ -145,9 +145,9 @@ namespace GalleRix.forms
             ((System.ComponentModel.ISupportInitialize)(this.FileSizeMin)).BeginInit();
             this.tabEmail.SuspendLayout();
             this.grpIgnoreEmailsDomains.SuspendLayout();
-            this.grpIgnoreEmails1.SuspendLayout();
-            this.groupBox4.SuspendLayout();
-            this.grpEmailsSettings1.SuspendLayout();
+            this.grpIgnoreEmails.SuspendLayout();
+            this.grpSendMailVia.SuspendLayout();
+            this.grpEmailsSettings.SuspendLayout();
             this.tabSchedguler.SuspendLayout();
             this.panelExecProgramBatch.SuspendLayout();
             this.panelSchedguler.SuspendLayout();
@@ -268,8 +268,8 @@ namespace GalleRix.forms
             this.tabFolder.BackColor = System.Drawing.SystemColors.Control;
             this.tabFolder.Controls.Add(this.chkSubFoldersDeleteSource);
             this.tabFolder.Controls.Add(this.btnSave);
-            this.tabFolder.Controls.Add(this.label2);
-            this.tabFolder.Controls.Add(this.label1);
+            this.tabFolder.Controls.Add(this.lblNetworkDrivePassword);
+            this.tabFolder.Controls.Add(this.lblNetworkDriveUser);
             this.tabFolder.Controls.Add(this.txtNetworkDrivePassword);
             this.tabFolder.Controls.Add(this.txtNetworkDriveUser);
             this.tabFolder.Controls.Add(this.chkUseNetworkDrive);
@@ -282,8 +282,8 @@ namespace GalleRix.forms
             this.tabFolder.Controls.Add(this.chkMoveFilesNotInRange);
             this.tabFolder.Controls.Add(this.FileSizeMax);
             this.tabFolder.Controls.Add(this.FileSizeMin);
-            this.tabFolder.Controls.Add(this.label10);
-            this.tabFolder.Controls.Add(this.label9);
+            this.tabFolder.Controls.Add(this.lblFileSizeMax);
+            this.tabFolder.Controls.Add(this.lblFileSizeMin);
             this.tabFolder.Controls.Add(this.chkSaveFileInSourceDir);
             this.tabFolder.Controls.Add(this.chkSendMail);
             this.tabFolder.Controls.Add(this.chkSignAgainSignedDocuments);
@@ -324,25 +324,25 @@ namespace GalleRix.forms
             this.tabFolder.TabIndex = 4;
             this.tabFolder.Text = "פרופילים/חתימה";
             // 
-            // label2
+            // lblNetworkDrivePassword
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.label2.Location = new System.Drawing.Point(152, 305);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(49, 19);
-            this.label2.TabIndex = 330;
-            this.label2.Text = "סיסמא";
+            this.lblNetworkDrivePassword.AutoSize = true;
+            this.lblNetworkDrivePassword.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.lblNetworkDrivePassword.Location = new System.Drawing.Point(152, 305);
+            this.lblNetworkDrivePassword.Name = "lblNetworkDrivePassword";
+            this.lblNetworkDrivePassword.Size = new System.Drawing.Size(49, 19);
+            this.lblNetworkDrivePassword.TabIndex = 330;
+            this.lblNetworkDrivePassword.Text = "סיסמא";
             // 
-            // label1
+            // lblNetworkDriveUser
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.label1.Location = new System.Drawing.Point(348, 304);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(59, 19);
-            this.label1.TabIndex = 329;
-            this.label1.Text = "משתמש";
+            this.lblNetworkDriveUser.AutoSize = true;
+            this.lblNetworkDriveUser.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.lblNetworkDriveUser.Location = new System.Drawing.Point(348, 304);
+            this.lblNetworkDriveUser.Name = "lblNetworkDriveUser";
+            this.lblNetworkDriveUser.Size = new System.Drawing.Size(59, 19);
+            this.lblNetworkDriveUser.TabIndex = 329;
+            this.lblNetworkDriveUser.Text = "משתמש";
             // 
             // txtNetworkDrivePassword
             // 
@@ -474,25 +474,25 @@ namespace GalleRix.forms
             this.FileSizeMin.TabIndex = 313;
             this.FileSizeMin.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
-            // label10
+            // lblFileSizeMax
             // 
-            this.label10.AutoSize = true;
-            this.label10.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.label10.Location = new System.Drawing.Point(212, 333);
-            this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(25, 19);
-            this.label10.TabIndex = 312;
-            this.label10.Text = "ל -";
+            this.lblFileSizeMax.AutoSize = true;
+            this.lblFileSizeMax.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.lblFileSizeMax.Location = new System.Drawing.Point(212, 333);
+            this.lblFileSizeMax.Name = "lblFileSizeMax";
+            this.lblFileSizeMax.Size = new System.Drawing.Size(25, 19);
+            this.lblFileSizeMax.TabIndex = 312;
+            this.lblFileSizeMax.Text = "ל -";
             // 
-            // label9
+            // lblFileSizeMin
             // 
-            this.label9.AutoSize = true;
-            this.label9.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.label9.Location = new System.Drawing.Point(304, 333);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(103, 19);
-            this.label9.TabIndex = 311;
-            this.label9.Text = "חתום קבצים בן ";
+            this.lblFileSizeMin.AutoSize = true;
+            this.lblFileSizeMin.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.lblFileSizeMin.Location = new System.Drawing.Point(304, 333);
+            this.lblFileSizeMin.Name = "lblFileSizeMin";
+            this.lblFileSizeMin.Size = new System.Drawing.Size(103, 19);
+            this.lblFileSizeMin.TabIndex = 311;
+            this.lblFileSizeMin.Text = "חתום קבצים בן ";
             // 
             // chkSaveFileInSourceDir
             // 
@@ -844,9 +844,9 @@ namespace GalleRix.forms
             this.tabEmail.BackColor = System.Drawing.SystemColors.Control;
             this.tabEmail.Controls.Add(this.btnOpenFile);
             this.tabEmail.Controls.Add(this.grpIgnoreEmailsDomains);
-            this.tabEmail.Controls.Add(this.grpIgnoreEmails1);
-            this.tabEmail.Controls.Add(this.groupBox4);
-            this.tabEmail.Controls.Add(this.grpEmailsSettings1);
+            this.tabEmail.Controls.Add(this.grpIgnoreEmails);
+            this.tabEmail.Controls.Add(this.grpSendMailVia);
+            this.tabEmail.Controls.Add(this.grpEmailsSettings);
             this.tabEmail.Controls.Add(this.txtCC);
             this.tabEmail.Controls.Add(this.chkSendCC);
             this.tabEmail.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
@@ -894,16 +894,16 @@ namespace GalleRix.forms
             this.txtMailIgnoreDomain.Size = new System.Drawing.Size(632, 73);
             this.txtMailIgnoreDomain.TabIndex = 490;
             // 
-            // grpIgnoreEmails1
+            // grpIgnoreEmails
             // 
-            this.grpIgnoreEmails1.Controls.Add(this.txtMailIgnoreEmails);
-            this.grpIgnoreEmails1.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.grpIgnoreEmails1.Location = new System.Drawing.Point(84, 147);
-            this.grpIgnoreEmails1.Name = "grpIgnoreEmails1";
-            this.grpIgnoreEmails1.Size = new System.Drawing.Size(644, 99);
-            this.grpIgnoreEmails1.TabIndex = 421;
-            this.grpIgnoreEmails1.TabStop = false;
-            this.grpIgnoreEmails1.Text = "התעלם בשליחה מכתובות הדואר המופיעות ברשימה (יש להפריד בפסיק בן כתובת דואר לכתובת דואר)";
+            this.grpIgnoreEmails.Controls.Add(this.txtMailIgnoreEmails);
+            this.grpIgnoreEmails.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.grpIgnoreEmails.Location = new System.Drawing.Point(84, 147);
+            this.grpIgnoreEmails.Name = "grpIgnoreEmails";
+            this.grpIgnoreEmails.Size = new System.Drawing.Size(644, 99);
+            this.grpIgnoreEmails.TabIndex = 421;
+            this.grpIgnoreEmails.TabStop = false;
+            this.grpIgnoreEmails.Text = "התעלם בשליחה מכתובות הדואר המופיעות ברשימה (יש להפריד בפסיק בן כתובת דואר לכתובת דואר)";
             // 
             // txtMailIgnoreEmails
             // 
@@ -915,18 +915,18 @@ namespace GalleRix.forms
             this.txtMailIgnoreEmails.Size = new System.Drawing.Size(632, 70);
             this.txtMailIgnoreEmails.TabIndex = 480;
             // 
-            // groupBox4
+            // grpSendMailVia
             // 
-            this.groupBox4.Controls.Add(this.btnSetupSMTP);
-            this.groupBox4.Controls.Add(this.rbSendMailViaSMTP);
-            this.groupBox4.Controls.Add(this.rbSendMailViaOutlook);
-            this.groupBox4.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.groupBox4.Location = new System.Drawing.Point(24, 49);
-            this.groupBox4.Name = "groupBox4";
-            this.groupBox4.Size = new System.Drawing.Size(384, 90);
-            this.groupBox4.TabIndex = 420;
-            this.groupBox4.TabStop = false;
-            this.groupBox4.Text = "אופן שליחת הדואר";
+            this.grpSendMailVia.Controls.Add(this.btnSetupSMTP);
+            this.grpSendMailVia.Controls.Add(this.rbSendMailViaSMTP);
+            this.grpSendMailVia.Controls.Add(this.rbSendMailViaOutlook);
+            this.grpSendMailVia.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.grpSendMailVia.Location = new System.Drawing.Point(24, 49);
+            this.grpSendMailVia.Name = "grpSendMailVia";
+            this.grpSendMailVia.Size = new System.Drawing.Size(384, 90);
+            this.grpSendMailVia.TabIndex = 420;
+            this.grpSendMailVia.TabStop = false;
+            this.grpSendMailVia.Text = "אופן שליחת הדואר";
             // 
             // btnSetupSMTP
             // 
@@ -969,29 +969,29 @@ namespace GalleRix.forms
             this.rbSendMailViaOutlook.Text = "שלח באמצעות תכנת אאוטלוק  (365)";
             this.rbSendMailViaOutlook.UseVisualStyleBackColor = true;
             // 
-            // grpEmailsSettings1
+            // grpEmailsSettings
             // 
-            this.grpEmailsSettings1.Controls.Add(this.label4);
-            this.grpEmailsSettings1.Controls.Add(this.txtFirstNumberOfEmails);
-            this.grpEmailsSettings1.Controls.Add(this.rbSendToFirstNumberOfEmails);
-            this.grpEmailsSettings1.Controls.Add(this.rbSendToFirstEmailOnly);
-            this.grpEmailsSettings1.Controls.Add(this.rbSendToAllEmails);
-            this.grpEmailsSettings1.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.grpEmailsSettings1.Location = new System.Drawing.Point(414, 49);
-            this.grpEmailsSettings1.Name = "grpEmailsSettings1";
-            this.grpEmailsSettings1.Size = new System.Drawing.Size(314, 90);
-            this.grpEmailsSettings1.TabIndex = 419;
-            this.grpEmailsSettings1.TabStop = false;
-            this.grpEmailsSettings1.Text = "איתור כתובות דואר ושליחה במסמך";
+            this.grpEmailsSettings.Controls.Add(this.lblFirstNumberOfEmails);
+            this.grpEmailsSettings.Controls.Add(this.txtFirstNumberOfEmails);
+            this.grpEmailsSettings.Controls.Add(this.rbSendToFirstNumberOfEmails);
+            this.grpEmailsSettings.Controls.Add(this.rbSendToFirstEmailOnly);
+            this.grpEmailsSettings.Controls.Add(this.rbSendToAllEmails);
+            this.grpEmailsSettings.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.grpEmailsSettings.Location = new System.Drawing.Point(414, 49);
+            this.grpEmailsSettings.Name = "grpEmailsSettings";
+            this.grpEmailsSettings.Size = new System.Drawing.Size(314, 90);
+            this.grpEmailsSettings.TabIndex = 419;
+            this.grpEmailsSettings.TabStop = false;
+            this.grpEmailsSettings.Text = "איתור כתובות דואר ושליחה במסמך";
             // 
-            // label4
+            // lblFirstNumberOfEmails
             // 
-            this.label4.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.label4.Location = new System.Drawing.Point(16, 64);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(133, 22);
-            this.label4.TabIndex = 35;
-            this.label4.Text = "המופיעים בהתאם לסדר הופעתם";
+            this.lblFirstNumberOfEmails.Font = new System.Drawing.Font("Calibri", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.lblFirstNumberOfEmails.Location = new System.Drawing.Point(16, 64);
+            this.lblFirstNumberOfEmails.Name = "lblFirstNumberOfEmails";
+            this.lblFirstNumberOfEmails.Size = new System.Drawing.Size(133, 22);
+            this.lblFirstNumberOfEmails.TabIndex = 35;
+            this.lblFirstNumberOfEmails.Text = "המופיעים בהתאם לסדר הופעתם";
             // 
             // txtFirstNumberOfEmails
             // 
@@ -1661,12 +1661,12 @@ namespace GalleRix.forms
             this.tabEmail.PerformLayout();
             this.grpIgnoreEmailsDomains.ResumeLayout(false);
             this.grpIgnoreEmailsDomains.PerformLayout();
-            this.grpIgnoreEmails1.ResumeLayout(false);
-            this.grpIgnoreEmails1.PerformLayout();
-            this.groupBox4.ResumeLayout(false);
-            this.groupBox4.PerformLayout();
-            this.grpEmailsSettings1.ResumeLayout(false);
-            this.grpEmailsSettings1.PerformLayout();
+            this.grpIgnoreEmails.ResumeLayout(false);
+            this.grpIgnoreEmails.PerformLayout();
+            this.grpSendMailVia.ResumeLayout(false);
+            this.grpSendMailVia.PerformLayout();
+            this.grpEmailsSettings.ResumeLayout(false);
+            this.grpEmailsSettings.PerformLayout();
             this.tabSchedguler.ResumeLayout(false);
             this.tabSchedguler.PerformLayout();
             this.panelExecProgramBatch.ResumeLayout(false);
@@ -1742,13 +1742,13 @@ namespace GalleRix.forms
         private System.Windows.Forms.Label lblSouceDir;
         private System.Windows.Forms.GroupBox grpIgnoreEmailsDomains;
         private System.Windows.Forms.TextBox txtMailIgnoreDomain;
-        private System.Windows.Forms.GroupBox grpIgnoreEmails1;
+        private System.Windows.Forms.GroupBox grpIgnoreEmails;
         private System.Windows.Forms.TextBox txtMailIgnoreEmails;
-        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.GroupBox grpSendMailVia;
         private System.Windows.Forms.RadioButton rbSendMailViaSMTP;
         private System.Windows.Forms.RadioButton rbSendMailViaOutlook;
-        private System.Windows.Forms.GroupBox grpEmailsSettings1;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.GroupBox grpEmailsSettings;
+        private System.Windows.Forms.Label lblFirstNumberOfEmails;
         private System.Windows.Forms.TextBox txtFirstNumberOfEmails;
         private System.Windows.Forms.RadioButton rbSendToFirstNumberOfEmails;
         private System.Windows.Forms.RadioButton rbSendToFirstEmailOnly;
@@ -1784,8 +1784,8 @@ namespace GalleRix.forms
         private System.Windows.Forms.CheckBox chkMoveFilesNotInRange;
         private System.Windows.Forms.NumericUpDown FileSizeMax;
         private System.Windows.Forms.NumericUpDown FileSizeMin;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lblFileSizeMax;
+        private System.Windows.Forms.Label lblFileSizeMin;
         private System.Windows.Forms.Button btnLogsDirOpen;
         private System.Windows.Forms.Button btnLogsDir;
         private System.Windows.Forms.TextBox txtLogsDir;
@@ -1802,8 +1802,8 @@ namespace GalleRix.forms
         private System.Windows.Forms.CheckBox chkUseNetworkDrive;
         private System.Windows.Forms.TextBox txtNetworkDriveUser;
         private System.Windows.Forms.TextBox txtNetworkDrivePassword;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lblNetworkDriveUser;
+        private System.Windows.Forms.Label lblNetworkDrivePassword;
         private System.Windows.Forms.CheckBox chkSubFoldersDeleteSource;
     }
 }

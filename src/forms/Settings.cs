@@ -263,11 +263,11 @@ namespace GalleRix.forms
         /// GetParentDirectory returns D:\Sign and C:\Old. Replace is ordinal and replaces every
         /// occurrence in the path.
         /// </summary>
-        private void ReplaceBaseDir(TextBox textbox1, System.Collections.Generic.List<TextBox> textboxes)
+        private void ReplaceBaseDir(TextBox chosenTextbox, System.Collections.Generic.List<TextBox> textboxes)
         {
             try
             {
-                string textboxFolder = DirectoryUtils.GetParentDirectory(textbox1.Text);
+                string textboxFolder = DirectoryUtils.GetParentDirectory(chosenTextbox.Text);
                 foreach (TextBox textbox in textboxes)
                 {
                     string parentfolder = DirectoryUtils.GetParentDirectory(textbox.Text);
@@ -788,7 +788,7 @@ namespace GalleRix.forms
             try
             {
                 // Built from the boxes on screen, so the test uses unsaved values.
-                GalleRix.models.Settings.SMTP stmp = new GalleRix.models.Settings.SMTP
+                GalleRix.models.Settings.SMTP smtp = new GalleRix.models.Settings.SMTP
                 {
                     FromName = txtFromName.Text,
                     From = txtUserName.Text,
@@ -807,7 +807,7 @@ namespace GalleRix.forms
                 email.Subject = "בדיקת שליחת מייל - ZENVIREN AUTO SIGN";
                 email.Body = "<p style='direction:rtl;text-align:center;'>מייל נשלח בהצלחה</p>";
 
-                SendMailStatus statusSend = SMTPUtils.Send(email, stmp);
+                SendMailStatus statusSend = SMTPUtils.Send(email, smtp);
 
                 if (!statusSend.success)
                     FormUtils.ShowExclamationBox("פעולת שליחת מייל לא הצליחה");

@@ -297,14 +297,14 @@ namespace GalleRix.utils
         public static Settings.Schedguler LoadSchedgulerSettings()
         {
 
-            Settings.Schedguler shched = new Settings.Schedguler();
+            Settings.Schedguler schedguler = new Settings.Schedguler();
 
 
             try
             {
-                shched.IntervalType = (Settings.Schedguler.INTERVAL_TYPE) int.Parse(ConfigurationManager.AppSettings["Schedguler.Interval.Type"]);
-                shched.OnceADay = int.Parse(ConfigurationManager.AppSettings["Schedguler.Interval.OnceADay"]);
-                shched.EveryMinutes = int.Parse(ConfigurationManager.AppSettings["Schedguler.Interval.EveryMinutes"]);
+                schedguler.IntervalType = (Settings.Schedguler.INTERVAL_TYPE) int.Parse(ConfigurationManager.AppSettings["Schedguler.Interval.Type"]);
+                schedguler.OnceADay = int.Parse(ConfigurationManager.AppSettings["Schedguler.Interval.OnceADay"]);
+                schedguler.EveryMinutes = int.Parse(ConfigurationManager.AppSettings["Schedguler.Interval.EveryMinutes"]);
             }
             catch
             {
@@ -313,7 +313,7 @@ namespace GalleRix.utils
 
 
 
-            return shched;
+            return schedguler;
         }
 
 
