@@ -67,9 +67,9 @@ namespace GalleRix.forms
 				ImageUtils.SetRoundEdge(ref picContact);
 				ImageUtils.SetRoundEdge(ref picAbout);
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				FormUtils.ShowErrorBox(e2, "");
+				FormUtils.ShowErrorBox(ex, "");
 			}
 		}
 
@@ -79,9 +79,9 @@ namespace GalleRix.forms
 			{
 				new Settings().ShowDialog();
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				FormUtils.ShowErrorBox(e2, "");
+				FormUtils.ShowErrorBox(ex, "");
 			}
 		}
 
@@ -91,9 +91,9 @@ namespace GalleRix.forms
 			{
 				new Register().ShowDialog();
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				FormUtils.ShowErrorBox(e2, "");
+				FormUtils.ShowErrorBox(ex, "");
 			}
 		}
 
@@ -103,9 +103,9 @@ namespace GalleRix.forms
 			{
 				WebUtils.OpenURL("https://www.contact-page.example/contact/");
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				FormUtils.ShowErrorBox(e2, "");
+				FormUtils.ShowErrorBox(ex, "");
 			}
 		}
 
@@ -120,9 +120,9 @@ namespace GalleRix.forms
 					ActiveButton = "btnSchedgule"
 				}.ShowDialog();
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				FormUtils.ShowErrorBox(e2, "");
+				FormUtils.ShowErrorBox(ex, "");
 			}
 		}
 
@@ -132,9 +132,9 @@ namespace GalleRix.forms
 			{
 				new Log().ShowDialog();
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				FormUtils.ShowErrorBox(e2, "");
+				FormUtils.ShowErrorBox(ex, "");
 			}
 		}
 
@@ -154,9 +154,9 @@ namespace GalleRix.forms
 				progress.Show();
 				progress.Sign();
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				FormUtils.ShowErrorBox(e2, "");
+				FormUtils.ShowErrorBox(ex, "");
 			}
 		}
 

@@ -38,9 +38,9 @@ namespace GalleRix.forms
 				Text = VersionUtils.GetProductName();
 				CenterToScreen();
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				FormUtils.ShowErrorBox(e2, "");
+				FormUtils.ShowErrorBox(ex, "");
 			}
 		}
 
@@ -67,9 +67,9 @@ namespace GalleRix.forms
 					Close();
 				}
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				FormUtils.ShowErrorBox(e2, "");
+				FormUtils.ShowErrorBox(ex, "");
 			}
 		}
 
@@ -83,9 +83,9 @@ namespace GalleRix.forms
 					btnOK.PerformClick();
 				}
 			}
-			catch (Exception e2)
+			catch (Exception ex)
 			{
-				FormUtils.ShowErrorBox(e2, "");
+				FormUtils.ShowErrorBox(ex, "");
 			}
 		}
 
